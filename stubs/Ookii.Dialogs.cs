@@ -1,0 +1,2 @@
+// Stand-in for the Ookii.Dialogs library.
+namespace Ookii.Dialogs { }

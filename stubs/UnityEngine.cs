@@ -1,0 +1,2 @@
+// Stand-in for Unity's UnityEngine namespace.
+namespace UnityEngine { }
